@@ -1,0 +1,7 @@
+namespace MMO.Common
+{
+	public enum EOpRet
+	{
+		Success = 0,
+	}
+}

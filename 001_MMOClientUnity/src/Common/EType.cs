@@ -1,0 +1,7 @@
+namespace MMO.Common.Operations
+{
+	public enum EType : byte
+	{
+		Cl2Rc_AddFriendSuccess,
+	}
+}

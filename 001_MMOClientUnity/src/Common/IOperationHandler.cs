@@ -1,0 +1,8 @@
+namespace MMO.Common.Operations
+{
+	public interface IOperationHandler
+	{
+		EOpRet OnStart();
+		object Request { get; }
+	}
+}

@@ -1,0 +1,4 @@
+// Stands in for the Unity engine, which can't be had here.
+namespace UnityEngine
+{
+}
