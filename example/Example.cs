@@ -1,5 +1,5 @@
-#:project ../001_MMOClientUnity/MMOClientUnity.csproj
-#:project ../002_MMOCommonMathv/MMOCommonMathv.csproj
+#:project ../MMOClientUnity/MMOClientUnity.csproj
+#:project ../MMOCommonMathv/MMOCommonMathv.csproj
 // Sends AddFriendSuccess for each id given, then shows a leaderboard row and the Flt helpers.
 using System;
 using MMO.Client.Unity.Operations;
